@@ -1,0 +1,33 @@
+using System.Data;
+using System.Data.Entity;
+using Demo.Areas.Admin.Models;
+using Demo.Areas.Admin.ViewModels;
+using Microsoft.AspNet.Identity;
+using System.Web.Mvc;
+using System.Linq;
+using Microsoft.Owin.Security;
+
+namespace Demo.Areas.Admin.Controllers
+{
+    public class ItemPkgController : Controller
+    {
+        //GET: Admin/ItemPkg
+
+        private OBVITOEntities db = new OBVITOEntities();
+
+        public ActionResult Index()
+        {
+            var query = db.Item_Pkg.
+            Include(i => i.DeviceInfo).
+            AsEnumerable().
+            GroupBy(x => new { x.datetime, x.devicesId }).
+            Select(p => new ItemPkgViewModel
+            {
+                Key = p.Key.ToString(),
+                Items = p
+            });
+
+            return View(query.ToList());
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Linq;
+using System.Web.Mvc;
+using System.Data.Entity;
+using Demo.Areas.Admin.Models;
+using Demo.Areas.Admin.ViewModels;
+using System;
+using Demo.Controllers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Demo.Areas.Admin.Controllers
+{
+    public class ItemBluetoothController : Controller
+    {
+        private OBVITOEntities db = new OBVITOEntities();
+        // Get: /Admin/ItemBluetooth/
+        public ActionResult Index()
+        {
+            var item_Bluetooth = ((IQueryable<Item_Bluetooth>) db.Item_Bluetooth).Include(i => i.DeviceInfo);
+            var model = item_Bluetooth
+                .GroupBy(x => new {x.datetime, x.devicesId})
+                .AsEnumerable()
+                .Select(p => new ItemBluetoothViewModel
+                {
+                    Key = p.Key.ToString(),
+                    Items = p
+                })
+                .ToList();
+            return View(model);
+        }
+    }
+}

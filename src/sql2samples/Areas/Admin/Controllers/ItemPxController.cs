@@ -1,0 +1,32 @@
+using System.Linq;
+using System.Web.Mvc;
+using System.Data.Entity;
+using Demo.Areas.Admin.Models;
+using Demo.Areas.Admin.ViewModels;
+using System;
+using Demo.Controllers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Demo.Areas.Admin.Controllers
+{
+    public class ItemPxController : Controller
+    {
+        private OBVITOEntities db = new OBVITOEntities();
+        // Get: /Admin/ItemPx/
+        public ActionResult Index()
+        {
+            var item_Px = ((IQueryable<Item_Px>) db.Item_Px).Include(i => i.DeviceInfo);
+            var model = item_Px
+                .GroupBy(x => new {x.datetime, x.devicesId})
+                .AsEnumerable()
+                .Select(p => new ItemPxViewModel
+                {
+                    Key = p.Key.ToString(),
+                    Items = p
+                })
+                .ToList();
+            return View(model);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Linq;
+using System.Web.Mvc;
+using System.Data.Entity;
+using Demo.Areas.Admin.Models;
+using Demo.Areas.Admin.ViewModels;
+using System;
+using Demo.Controllers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Demo.Areas.Admin.Controllers
+{
+    public class ItemRingerController : Controller
+    {
+        private OBVITOEntities db = new OBVITOEntities();
+        // Get: /Admin/ItemRinger/
+        public ActionResult Index()
+        {
+            var item_Ringer = ((IQueryable<Item_Ringer>) db.Item_Ringer).Include(i => i.DeviceInfo);
+            var model = item_Ringer
+                .GroupBy(x => new {x.datetime, x.devicesId})
+                .AsEnumerable()
+                .Select(p => new ItemRingerViewModel
+                {
+                    Key = p.Key.ToString(),
+                    Items = p
+                })
+                .ToList();
+            return View(model);
+        }
+
+    }
+}

@@ -1,0 +1,33 @@
+using System.Linq;
+using System.Web.Mvc;
+using System.Data.Entity;
+using Demo.Areas.Admin.Models;
+using Demo.Areas.Admin.ViewModels;
+using System;
+using Demo.Controllers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Demo.Areas.Admin.Controllers
+{
+    public class ItemTrafficController : Controller
+    {
+        private OBVITOEntities db = new OBVITOEntities();
+        // Get: /Admin/ItemTraffic/
+        public ActionResult Index()
+        {
+            var item_Traffic = ((IQueryable<Item_Traffic>) db.Item_Traffic).Include(i => i.DeviceInfo);
+            var model = item_Traffic
+                .GroupBy(x => new {x.datetime, x.devicesId})
+                .AsEnumerable()
+                .Select(p => new ItemTrafficViewModel
+                {
+                    Key = p.Key.ToString(),
+                    Attributes = p.First().attr,
+                    Items = p
+                })
+                .ToList();
+            return View(model);
+        }
+    }
+}
