@@ -1,0 +1,13 @@
+CREATE TABLE DeviceInfo (devicesId INTEGER PRIMARY KEY, name TEXT);
+CREATE TABLE Item_App (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Bluetooth (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Li (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Locale (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Magn (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Ori (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Pkg (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Pow (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Pres (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Px (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Ringer (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT);
+CREATE TABLE Item_Traffic (id INTEGER PRIMARY KEY, datetime DATETIME, devicesId INTEGER, value TEXT, attr TEXT);

@@ -1,0 +1,1 @@
+<%@ Application Inherits="Demo.MvcApplication" Language="C#" %>
