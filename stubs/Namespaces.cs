@@ -1,5 +1,5 @@
 // Stands in for Microsoft.AspNet.Identity and Microsoft.Owin.Security, which are not served here:
-// the TorviNo controllers import both namespaces and call nothing in them.
+// six Admin controllers import both namespaces and call nothing in them.
 namespace Microsoft.AspNet.Identity
 {
 }
