@@ -16,8 +16,7 @@ namespace Demo.Areas.Admin.Controllers
         // Get: /Admin/ItemApp/
         public ActionResult Index()
         {
-            var item_App = ((IQueryable<Item_App>) db.Item_App).Include(i => i.DeviceInfo);
-            var model = item_App
+            var model = db.Item_App.Include(i => i.DeviceInfo)
                 .GroupBy(x => new {x.datetime, x.devicesId})
                 .AsEnumerable()
                 .Select(p => new ItemAppViewModel

@@ -16,8 +16,7 @@ namespace Demo.Areas.Admin.Controllers
         // Get: /Admin/ItemBluetooth/
         public ActionResult Index()
         {
-            var item_Bluetooth = ((IQueryable<Item_Bluetooth>) db.Item_Bluetooth).Include(i => i.DeviceInfo);
-            var model = item_Bluetooth
+            var model = db.Item_Bluetooth.Include(i => i.DeviceInfo)
                 .GroupBy(x => new {x.datetime, x.devicesId})
                 .AsEnumerable()
                 .Select(p => new ItemBluetoothViewModel

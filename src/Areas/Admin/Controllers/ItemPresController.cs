@@ -16,8 +16,7 @@ namespace Demo.Areas.Admin.Controllers
         // Get: /Admin/ItemPres/
         public ActionResult Index()
         {
-            var item_Pres = ((IQueryable<Item_Pres>)db.Item_Pres).Include(i => i.DeviceInfo);
-            var model = item_Pres
+            var model = db.Item_Pres.Include(i => i.DeviceInfo)
                 .GroupBy(x => new {x.datetime, x.devicesId})
                 .AsEnumerable()
                 .Select(p => new ItemPresViewModel

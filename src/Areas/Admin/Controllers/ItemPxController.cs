@@ -16,8 +16,7 @@ namespace Demo.Areas.Admin.Controllers
         // Get: /Admin/ItemPx/
         public ActionResult Index()
         {
-            var item_Px = ((IQueryable<Item_Px>) db.Item_Px).Include(i => i.DeviceInfo);
-            var model = item_Px
+            var model = db.Item_Px.Include(i => i.DeviceInfo)
                 .GroupBy(x => new {x.datetime, x.devicesId})
                 .AsEnumerable()
                 .Select(p => new ItemPxViewModel

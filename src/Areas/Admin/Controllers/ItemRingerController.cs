@@ -16,8 +16,7 @@ namespace Demo.Areas.Admin.Controllers
         // Get: /Admin/ItemRinger/
         public ActionResult Index()
         {
-            var item_Ringer = ((IQueryable<Item_Ringer>) db.Item_Ringer).Include(i => i.DeviceInfo);
-            var model = item_Ringer
+            var model = db.Item_Ringer.Include(i => i.DeviceInfo)
                 .GroupBy(x => new {x.datetime, x.devicesId})
                 .AsEnumerable()
                 .Select(p => new ItemRingerViewModel

@@ -16,8 +16,7 @@ namespace Demo.Areas.Admin.Controllers
         // Get: /Admin/ItemTraffic/
         public ActionResult Index()
         {
-            var item_Traffic = ((IQueryable<Item_Traffic>) db.Item_Traffic).Include(i => i.DeviceInfo);
-            var model = item_Traffic
+            var model = db.Item_Traffic.Include(i => i.DeviceInfo)
                 .GroupBy(x => new {x.datetime, x.devicesId})
                 .AsEnumerable()
                 .Select(p => new ItemTrafficViewModel
